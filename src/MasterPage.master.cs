@@ -1,0 +1,11 @@
+using System;
+
+
+public partial class MasterPage : System.Web.UI.MasterPage {
+    
+    public MasterPage() {
+    }
+    
+    protected void Page_Load(object sender, EventArgs e) {
+    }
+}
