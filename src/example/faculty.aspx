@@ -1,0 +1,8 @@
+<%@ Page Title="Faculty example" Language="C#" MasterPageFile="~/Master_Page/MasterPage_faculty.master" %>
+
+<asp:Content ContentPlaceHolderID="head" runat="server">
+    <meta name="description" content="Faculty head content" />
+</asp:Content>
+<asp:Content ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    <p>Framed by <%= Master.GetType().BaseType %>.</p>
+</asp:Content>
