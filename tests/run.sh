@@ -3,7 +3,7 @@
 cd "$(dirname "$0")/.."
 log=$(mktemp)
 bash start.sh > "$log" 2>&1 &
-trap 'kill $!; wait' EXIT
+trap 'kill $!; wait; rm -f "$log"' EXIT
 pass=0 fail=0
 
 check() { # page, its head text, its body text
